@@ -4,6 +4,7 @@ using cod2rcpzip;
 
 string dir = Directory.CreateTempSubdirectory().FullName;
 Directory.CreateDirectory(dir + "/in/sub");
+Directory.CreateDirectory(dir + "/out");
 File.WriteAllText(dir + "/in/a.txt", "root");
 File.WriteAllText(dir + "/in/sub/b.txt", "nested");
 ZipFile.CreateFromDirectory(dir + "/in", dir + "/t.zip");
